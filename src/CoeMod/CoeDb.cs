@@ -1,0 +1,52 @@
+using System.Configuration;
+using System.Data;
+using MySqlConnector;
+
+// The pages' database access: queries with @p0, @p1, ... bound to the arguments in order.
+public static class CoeDb
+{
+    public static DataTable Select(string sql, params object[] args)
+    {
+        using (MySqlConnection connection = Open())
+        {
+            DataTable table = new DataTable();
+            new MySqlDataAdapter(Command(connection, sql, args)).Fill(table);
+            return table;
+        }
+    }
+
+    public static int Execute(string sql, params object[] args)
+    {
+        using (MySqlConnection connection = Open())
+        {
+            return Command(connection, sql, args).ExecuteNonQuery();
+        }
+    }
+
+    public static string InList(int first, int count)
+    {
+        string[] names = new string[count];
+        for (int i = 0; i < count; i++)
+        {
+            names[i] = "@p" + (first + i);
+        }
+        return string.Join(",", names);
+    }
+
+    private static MySqlConnection Open()
+    {
+        MySqlConnection connection = new MySqlConnection(ConfigurationManager.ConnectionStrings["coe"].ConnectionString);
+        connection.Open();
+        return connection;
+    }
+
+    private static MySqlCommand Command(MySqlConnection connection, string sql, object[] args)
+    {
+        MySqlCommand command = new MySqlCommand(sql, connection);
+        for (int i = 0; i < args.Length; i++)
+        {
+            command.Parameters.AddWithValue("@p" + i, args[i]);
+        }
+        return command;
+    }
+}
