@@ -10,13 +10,11 @@ namespace ASP
         // degreedetails holds the header's lines, separated by '@'; pagename names the file.
         public void loadspreaddetails(FpSpread spread, string pagename, string degreedetails)
         {
-            MemoryStream pdf = new MemoryStream();
-            spread.SavePdf(pdf, degreedetails.Replace('@', '\n'));
             HttpResponse response = Context.Response;
             response.Clear();
             response.ContentType = "application/pdf";
             response.AddHeader("Content-Disposition", "attachment; filename=\"" + Path.GetFileNameWithoutExtension(pagename) + ".pdf\"");
-            response.BinaryWrite(pdf.ToArray());
+            spread.SavePdf(response.OutputStream, degreedetails.Replace('@', '\n'));
             response.End();
         }
     }

@@ -493,7 +493,9 @@ namespace FarPoint.Web.Spread
                 }
                 rows.Add(row);
             }
-            MiniExcel.SaveAs(stream, rows);
+            MemoryStream buffer = new MemoryStream();
+            MiniExcel.SaveAs(buffer, rows);
+            buffer.WriteTo(stream);
         }
 
         public void SavePdf(Stream stream, string header)
@@ -537,7 +539,9 @@ namespace FarPoint.Web.Spread
                 }
                 y += 14;
             }
-            document.Save(stream, false);
+            MemoryStream buffer = new MemoryStream();
+            document.Save(buffer, false);
+            buffer.WriteTo(stream);
         }
 
         static FpSpread()

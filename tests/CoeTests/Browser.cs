@@ -127,6 +127,13 @@ public class Browser
         return match.Success ? HttpUtility.HtmlDecode(match.Groups[1].Value).Trim() : null;
     }
 
+    // The HTML from the element with the given id on, table cells without their attributes.
+    public string From(string id)
+    {
+        int start = Html.IndexOf("id=\"ctl00_MainContent_" + id + "\"");
+        return start < 0 ? "" : Regex.Replace(Html.Substring(start), "<td [^>]*>", "<td>");
+    }
+
     public bool Shows(string id)
     {
         return Html.Contains("id=\"ctl00_MainContent_" + id + "\"");
