@@ -1,5 +1,6 @@
 using System.Configuration;
 using System.Data;
+using System.Web.UI.WebControls;
 using MySqlConnector;
 
 // The pages' database access: queries with @p0, @p1, ... bound to the arguments in order.
@@ -21,6 +22,16 @@ public static class CoeDb
         {
             return Command(connection, sql, args).ExecuteNonQuery();
         }
+    }
+
+    // Fills a list from a query: its first column the items' values, its last their texts.
+    public static void Bind(ListControl list, string sql, params object[] args)
+    {
+        DataTable table = Select(sql, args);
+        list.DataSource = table;
+        list.DataValueField = table.Columns[0].ColumnName;
+        list.DataTextField = table.Columns[table.Columns.Count - 1].ColumnName;
+        list.DataBind();
     }
 
     public static string InList(int first, int count)
