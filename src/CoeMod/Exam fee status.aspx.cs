@@ -131,20 +131,11 @@ public partial class Exam_fee_status : System.Web.UI.Page
         }
         ViewState["exam_code"] = exam.Rows[0]["exam_code"];
         SheetView sheet = FpSpread1.Sheets[0];
-        sheet.ColumnCount = 9;
-        sheet.RowCount = students.Rows.Count + 1;
-        string[] headers = { "S.No", "Select", "Roll No", "Reg No", "Student Name", "Applied", "Fee Amount", "Challan No", "Status" };
-        for (int c = 0; c < headers.Length; c++)
-        {
-            sheet.ColumnHeader.Cells[0, c].Text = headers[c];
-        }
-        sheet.Cells[0, 0].Text = "Select All";
-        sheet.Cells[0, 1].CellType = new CheckBoxCellType { AutoPostBack = true };
+        CoeSpread.Headers(sheet, "S.No", "Select", "Roll No", "Reg No", "Student Name", "Applied", "Fee Amount", "Challan No", "Status");
+        CoeSpread.SelectRows(sheet, students.Rows.Count);
         for (int i = 0; i < students.Rows.Count; i++)
         {
             DataRow student = students.Rows[i];
-            sheet.Cells[i + 1, 0].Text = Convert.ToString(i + 1);
-            sheet.Cells[i + 1, 1].CellType = new CheckBoxCellType();
             sheet.Cells[i + 1, 2].Text = Convert.ToString(student["roll_no"]);
             sheet.Cells[i + 1, 3].Text = Convert.ToString(student["reg_no"]);
             sheet.Cells[i + 1, 4].Text = Convert.ToString(student["stud_name"]);
@@ -158,15 +149,7 @@ public partial class Exam_fee_status : System.Web.UI.Page
 
     protected void FpSpread1_UpdateCommand(object sender, SpreadCommandEventArgs e)
     {
-        SheetView sheet = FpSpread1.Sheets[0];
-        if (sheet.ActiveRow == 0 && sheet.ActiveColumn == 1)
-        {
-            bool all = Convert.ToBoolean(sheet.Cells[0, 1].Value);
-            for (int r = 1; r < sheet.RowCount; r++)
-            {
-                sheet.Cells[r, 1].Value = all;
-            }
-        }
+        CoeSpread.SelectAll(FpSpread1.Sheets[0]);
     }
 
     private List<string> selectedstudents()

@@ -138,13 +138,8 @@ public partial class CoeMod_QuestionPaperSelector : System.Web.UI.Page
             return;
         }
         SheetView sheet = Fpuser.Sheets[0];
-        sheet.ColumnCount = 7;
+        CoeSpread.Headers(sheet, "S.No", "Subject Code", "Subject Name", "Degree", "Semester", "Question Paper Setters", "Select Staff");
         sheet.RowCount = subjects.Rows.Count;
-        string[] headers = { "S.No", "Subject Code", "Subject Name", "Degree", "Semester", "Question Paper Setters", "Select Staff" };
-        for (int c = 0; c < headers.Length; c++)
-        {
-            sheet.ColumnHeader.Cells[0, c].Text = headers[c];
-        }
         for (int i = 0; i < subjects.Rows.Count; i++)
         {
             DataRow subject = subjects.Rows[i];
@@ -215,13 +210,8 @@ public partial class CoeMod_QuestionPaperSelector : System.Web.UI.Page
             ddlAlterFreeCollege.SelectedValue, ddlAlterFreeDepartment.SelectedValue, txtAlterFreeStaffSearch.Text.Trim());
         string[] setters = Convert.ToString(Fpuser.Sheets[0].Cells[(int)ViewState["row"], 5].Tag).Split(',');
         SheetView sheet = fpstaff.Sheets[0];
-        sheet.ColumnCount = 5;
+        CoeSpread.Headers(sheet, "S.No", "Select", "Staff Code", "Staff Name", "Department");
         sheet.RowCount = staff.Rows.Count;
-        string[] headers = { "S.No", "Select", "Staff Code", "Staff Name", "Department" };
-        for (int c = 0; c < headers.Length; c++)
-        {
-            sheet.ColumnHeader.Cells[0, c].Text = headers[c];
-        }
         for (int i = 0; i < staff.Rows.Count; i++)
         {
             sheet.Cells[i, 0].Text = Convert.ToString(i + 1);

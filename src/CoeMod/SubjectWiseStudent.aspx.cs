@@ -28,20 +28,11 @@ public partial class Timetablenew : System.Web.UI.Page
             + " (select count(*) from subject_student ss where ss.subject_no = s.subject_no) as students"
             + " from subject s left join degree d on d.degree_code = s.degree_code order by d.course_name, d.dept_name, s.semester, s.subject_code");
         SheetView sheet = HAllSpread.Sheets[0];
-        sheet.ColumnCount = 8;
-        sheet.RowCount = subjects.Rows.Count + 1;
-        string[] headers = { "S.No", "Select", "Degree", "Semester", "Subject Code", "Subject Name", "Subject Type", "Students" };
-        for (int c = 0; c < headers.Length; c++)
-        {
-            sheet.ColumnHeader.Cells[0, c].Text = headers[c];
-        }
-        sheet.Cells[0, 0].Text = "Select All";
-        sheet.Cells[0, 1].CellType = new CheckBoxCellType { AutoPostBack = true };
+        CoeSpread.Headers(sheet, "S.No", "Select", "Degree", "Semester", "Subject Code", "Subject Name", "Subject Type", "Students");
+        CoeSpread.SelectRows(sheet, subjects.Rows.Count);
         for (int i = 0; i < subjects.Rows.Count; i++)
         {
             DataRow subject = subjects.Rows[i];
-            sheet.Cells[i + 1, 0].Text = Convert.ToString(i + 1);
-            sheet.Cells[i + 1, 1].CellType = new CheckBoxCellType();
             sheet.Cells[i + 1, 2].Text = subject["course_name"] + " - " + subject["dept_name"];
             sheet.Cells[i + 1, 3].Text = Convert.ToString(subject["semester"]);
             sheet.Cells[i + 1, 4].Text = Convert.ToString(subject["subject_code"]);
@@ -70,15 +61,7 @@ public partial class Timetablenew : System.Web.UI.Page
 
     protected void HAllSpread_UpdateCommand(object sender, SpreadCommandEventArgs e)
     {
-        SheetView sheet = HAllSpread.Sheets[0];
-        if (sheet.ActiveRow == 0 && sheet.ActiveColumn == 1)
-        {
-            bool all = Convert.ToBoolean(sheet.Cells[0, 1].Value);
-            for (int r = 1; r < sheet.RowCount; r++)
-            {
-                sheet.Cells[r, 1].Value = all;
-            }
-        }
+        CoeSpread.SelectAll(HAllSpread.Sheets[0]);
     }
 
     protected void Button1_Click(object sender, EventArgs e)
@@ -106,13 +89,8 @@ public partial class Timetablenew : System.Web.UI.Page
             + " join subject s on s.subject_no = ss.subject_no join student st on st.roll_no = ss.roll_no"
             + " where ss.subject_no in (" + CoeDb.InList(0, subjects.Count) + ") order by s.subject_code, st.roll_no", subjects.ToArray());
         SheetView list = individualsubstud.Sheets[0];
-        list.ColumnCount = 5;
+        CoeSpread.Headers(list, "S.No", "Subject Code", "Roll No", "Reg No", "Student Name");
         list.RowCount = students.Rows.Count;
-        string[] headers = { "S.No", "Subject Code", "Roll No", "Reg No", "Student Name" };
-        for (int c = 0; c < headers.Length; c++)
-        {
-            list.ColumnHeader.Cells[0, c].Text = headers[c];
-        }
         for (int i = 0; i < students.Rows.Count; i++)
         {
             list.Cells[i, 0].Text = Convert.ToString(i + 1);
