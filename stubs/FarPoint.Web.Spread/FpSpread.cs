@@ -25,15 +25,11 @@ namespace FarPoint.Web.Spread
 {
     public enum ScrollBarPolicy
     {
-        AsNeeded,
-        Always,
-        Never
+        Always
     }
 
     public enum ButtonType
     {
-        LinkButton,
-        ImageButton,
         PushButton
     }
 
@@ -52,7 +48,6 @@ namespace FarPoint.Web.Spread
 
     public class CommandBarInfo
     {
-        public bool Visible = true;
         public Color BackColor { get; set; }
         public Color ButtonFaceColor { get; set; }
         public Color ButtonHighlightColor { get; set; }
@@ -413,7 +408,7 @@ namespace FarPoint.Web.Spread
         protected override void RenderContents(HtmlTextWriter writer)
         {
             SheetView sheet = ActiveSheetView;
-            if (CommandBar.Visible && CommandBar.ShowPDFButton)
+            if (CommandBar.ShowPDFButton)
             {
                 writer.Write("<div><input type=\"button\" value=\"PDF\" onclick=\"" + HttpUtility.HtmlAttributeEncode(Page.ClientScript.GetPostBackEventReference(this, "Pdf")) + "\" /></div>");
             }
