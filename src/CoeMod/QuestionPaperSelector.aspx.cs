@@ -162,7 +162,7 @@ public partial class CoeMod_QuestionPaperSelector : System.Web.UI.Page
         ViewState["row"] = e.SheetView.ActiveRow;
         CoeDb.Bind(ddlAlterFreeCollege, "select college_code, college_name from college order by college_name");
         ddlAlterFreeCollege.SelectedValue = ddlCollege.SelectedValue;
-        CoeDb.Bind(ddlAlterFreeDepartment, "select distinct dept_name from staff where college_code = @p0 and is_external = 0 order by 1", ddlAlterFreeCollege.SelectedValue);
+        binddepartments();
         string department = e.SheetView.Cells[e.SheetView.ActiveRow, 3].Note;
         if (ddlAlterFreeDepartment.Items.FindByValue(department) != null)
         {
@@ -233,9 +233,14 @@ public partial class CoeMod_QuestionPaperSelector : System.Web.UI.Page
         loadstaff();
     }
 
-    protected void ddlAlterFreeCollege_SelectedIndexChanged(object sender, EventArgs e)
+    private void binddepartments()
     {
         CoeDb.Bind(ddlAlterFreeDepartment, "select distinct dept_name from staff where college_code = @p0 and is_external = 0 order by 1", ddlAlterFreeCollege.SelectedValue);
+    }
+
+    protected void ddlAlterFreeCollege_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        binddepartments();
         loadstaff();
     }
 
