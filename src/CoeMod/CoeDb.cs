@@ -34,12 +34,29 @@ public static class CoeDb
         list.DataBind();
     }
 
-    public static string InList(int first, int count)
+    public static void BindColleges(ListControl list)
+    {
+        Bind(list, "select college_code, college_name from college order by college_name");
+    }
+
+    public static void BindExamYears(ListControl list, string college)
+    {
+        Bind(list, "select distinct e.exam_year from exam e join degree d on d.degree_code = e.degree_code where d.college_code = @p0 order by 1 desc", college);
+    }
+
+    public static void BindExamMonths(ListControl list, string college, string year)
+    {
+        Bind(list, "select distinct e.exam_month, monthname(concat('2000-', e.exam_month, '-01')) from exam e join degree d on d.degree_code = e.degree_code"
+            + " where d.college_code = @p0 and e.exam_year = @p1 order by 1", college, year);
+    }
+
+    // "@p0,@p1,..." for an in (...) list of count arguments.
+    public static string InList(int count)
     {
         string[] names = new string[count];
         for (int i = 0; i < count; i++)
         {
-            names[i] = "@p" + (first + i);
+            names[i] = "@p" + i;
         }
         return string.Join(",", names);
     }

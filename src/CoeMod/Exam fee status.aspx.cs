@@ -56,7 +56,7 @@ public partial class Exam_fee_status : System.Web.UI.Page
         {
             rbentry.Checked = true;
             NotFinanceDiv.Visible = true;
-            CoeDb.Bind(ddlcollege, "select college_code, college_name from college order by college_name");
+            CoeDb.BindColleges(ddlcollege);
             ddlcollege_SelectedIndexChanged(sender, e);
         }
     }
@@ -69,7 +69,7 @@ public partial class Exam_fee_status : System.Web.UI.Page
 
     protected void ddlcollege_SelectedIndexChanged(object sender, EventArgs e)
     {
-        CoeDb.Bind(ddlYear, "select distinct e.exam_year from exam e join degree d on d.degree_code = e.degree_code where d.college_code = @p0 order by 1 desc", ddlcollege.SelectedValue);
+        CoeDb.BindExamYears(ddlYear, ddlcollege.SelectedValue);
         CoeDb.Bind(ddlbatch, "select distinct st.batch_year from student st join degree d on d.degree_code = st.degree_code where d.college_code = @p0 order by 1 desc", ddlcollege.SelectedValue);
         CoeDb.Bind(ddldegree, "select distinct course_name from degree where college_code = @p0 order by 1", ddlcollege.SelectedValue);
         ddlYear_SelectedIndexChanged(sender, e);
@@ -78,8 +78,7 @@ public partial class Exam_fee_status : System.Web.UI.Page
 
     protected void ddlYear_SelectedIndexChanged(object sender, EventArgs e)
     {
-        CoeDb.Bind(ddlMonth, "select distinct e.exam_month, monthname(concat('2000-', e.exam_month, '-01')) from exam e join degree d on d.degree_code = e.degree_code"
-            + " where d.college_code = @p0 and e.exam_year = @p1 order by 1", ddlcollege.SelectedValue, ddlYear.SelectedValue);
+        CoeDb.BindExamMonths(ddlMonth, ddlcollege.SelectedValue, ddlYear.SelectedValue);
         clearlist();
     }
 

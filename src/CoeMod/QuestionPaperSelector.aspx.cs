@@ -73,7 +73,7 @@ public partial class CoeMod_QuestionPaperSelector : System.Web.UI.Page
     {
         if (!IsPostBack)
         {
-            CoeDb.Bind(ddlCollege, "select college_code, college_name from college order by college_name");
+            CoeDb.BindColleges(ddlCollege);
             ddlCollege_SelectedIndexChanged(sender, e);
             smscredit();
         }
@@ -104,14 +104,13 @@ public partial class CoeMod_QuestionPaperSelector : System.Web.UI.Page
 
     protected void ddlCollege_SelectedIndexChanged(object sender, EventArgs e)
     {
-        CoeDb.Bind(ddlExamYear, "select distinct e.exam_year from exam e join degree d on d.degree_code = e.degree_code where d.college_code = @p0 order by 1 desc", ddlCollege.SelectedValue);
+        CoeDb.BindExamYears(ddlExamYear, ddlCollege.SelectedValue);
         ddlExamYear_SelectedIndexChanged(sender, e);
     }
 
     protected void ddlExamYear_SelectedIndexChanged(object sender, EventArgs e)
     {
-        CoeDb.Bind(ddlExamMonth, "select distinct e.exam_month, monthname(concat('2000-', e.exam_month, '-01')) from exam e join degree d on d.degree_code = e.degree_code"
-            + " where d.college_code = @p0 and e.exam_year = @p1 order by 1", ddlCollege.SelectedValue, ddlExamYear.SelectedValue);
+        CoeDb.BindExamMonths(ddlExamMonth, ddlCollege.SelectedValue, ddlExamYear.SelectedValue);
         divspread.Visible = false;
     }
 
@@ -160,7 +159,7 @@ public partial class CoeMod_QuestionPaperSelector : System.Web.UI.Page
     protected void Fpuser_OnButtonCommand(object sender, SpreadCommandEventArgs e)
     {
         ViewState["row"] = e.SheetView.ActiveRow;
-        CoeDb.Bind(ddlAlterFreeCollege, "select college_code, college_name from college order by college_name");
+        CoeDb.BindColleges(ddlAlterFreeCollege);
         ddlAlterFreeCollege.SelectedValue = ddlCollege.SelectedValue;
         binddepartments();
         string department = e.SheetView.Cells[e.SheetView.ActiveRow, 3].Note;
@@ -348,7 +347,7 @@ public partial class CoeMod_QuestionPaperSelector : System.Web.UI.Page
                 }
             }
             saved++;
-            DataTable staff = CoeDb.Select("select staff_name, mobile, email from staff where staff_code in (" + CoeDb.InList(0, setters.Length) + ")", setters);
+            DataTable staff = CoeDb.Select("select staff_name, mobile, email from staff where staff_code in (" + CoeDb.InList(setters.Length) + ")", setters);
             foreach (DataRow setter in staff.Rows)
             {
                 string mobile = Convert.ToString(setter["mobile"]).Trim();

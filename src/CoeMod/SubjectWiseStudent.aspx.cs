@@ -87,7 +87,7 @@ public partial class Timetablenew : System.Web.UI.Page
         }
         DataTable students = CoeDb.Select("select s.subject_code, st.roll_no, st.reg_no, st.stud_name from subject_student ss"
             + " join subject s on s.subject_no = ss.subject_no join student st on st.roll_no = ss.roll_no"
-            + " where ss.subject_no in (" + CoeDb.InList(0, subjects.Count) + ") order by s.subject_code, st.roll_no", subjects.ToArray());
+            + " where ss.subject_no in (" + CoeDb.InList(subjects.Count) + ") order by s.subject_code, st.roll_no", subjects.ToArray());
         SheetView list = individualsubstud.Sheets[0];
         CoeSpread.Headers(list, "S.No", "Subject Code", "Roll No", "Reg No", "Student Name");
         list.RowCount = students.Rows.Count;
