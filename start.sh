@@ -12,7 +12,7 @@ DB_NAME=${DB_NAME:-coe}
 RUN=${RUN:-$PWD/run}
 mkdir -p "$RUN/tmp" /tmp/coe-mail
 
-flock /tmp/coe-mariadb.lock sh -c 'mariadb-admin -uroot ping >/dev/null 2>&1 || service mariadb start >/dev/null'
+flock -o /tmp/coe-mariadb.lock sh -c 'mariadb-admin -uroot ping >/dev/null 2>&1 || service mariadb start >/dev/null'
 [ "${DB_FRESH:-}" = 1 ] && mariadb -uroot -e "DROP DATABASE IF EXISTS \`$DB_NAME\`"
 mariadb -uroot <<SQL
 CREATE DATABASE IF NOT EXISTS \`$DB_NAME\`;
