@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using FarPoint.Web.Spread;
 
 // What the pages do alike with their spreads' sheets.
@@ -37,5 +38,19 @@ public static class CoeSpread
                 sheet.Cells[r, 1].Value = sheet.Cells[0, 1].Value;
             }
         }
+    }
+
+    // The item rows whose Select box is ticked.
+    public static List<int> Ticked(SheetView sheet)
+    {
+        List<int> rows = new List<int>();
+        for (int r = 1; r < sheet.RowCount; r++)
+        {
+            if (Convert.ToBoolean(sheet.Cells[r, 1].Value))
+            {
+                rows.Add(r);
+            }
+        }
+        return rows;
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using FarPoint.Web.Spread;
 
 public partial class Exam_fee_status : System.Web.UI.Page
@@ -154,14 +155,7 @@ public partial class Exam_fee_status : System.Web.UI.Page
     private List<string> selectedstudents()
     {
         SheetView sheet = FpSpread1.Sheets[0];
-        List<string> students = new List<string>();
-        for (int r = 1; r < sheet.RowCount; r++)
-        {
-            if (Convert.ToBoolean(sheet.Cells[r, 1].Value))
-            {
-                students.Add(sheet.Cells[r, 2].Text);
-            }
-        }
+        List<string> students = CoeSpread.Ticked(sheet).Select(r => sheet.Cells[r, 2].Text).ToList();
         if (students.Count == 0)
         {
             alert("Please Select Any Student");

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Web.UI;
 using FarPoint.Web.Spread;
 
@@ -67,14 +68,7 @@ public partial class Timetablenew : System.Web.UI.Page
     protected void Button1_Click(object sender, EventArgs e)
     {
         SheetView sheet = HAllSpread.Sheets[0];
-        List<object> subjects = new List<object>();
-        for (int r = 1; r < sheet.RowCount; r++)
-        {
-            if (Convert.ToBoolean(sheet.Cells[r, 1].Value))
-            {
-                subjects.Add(sheet.Cells[r, 4].Tag);
-            }
-        }
+        List<object> subjects = CoeSpread.Ticked(sheet).Select(r => (object)sheet.Cells[r, 4].Tag).ToList();
         if (subjects.Count == 0 && sheet.ActiveRow > 0 && sheet.ActiveRow < sheet.RowCount)
         {
             subjects.Add(sheet.Cells[sheet.ActiveRow, 4].Tag);
