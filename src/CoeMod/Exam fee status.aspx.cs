@@ -163,8 +163,8 @@ public partial class Exam_fee_status : System.Web.UI.Page
         return students;
     }
 
-    // Runs sql (@p0 the exam, @p1 a roll no) for each selected student, then lists them again and tells how many it changed.
-    private void changestudents(string sql, string message)
+    // Runs change for each selected student, then lists them again and tells how many it changed.
+    private void changestudents(Func<string, bool> change, string message)
     {
         List<string> students = selectedstudents();
         if (students.Count == 0)
@@ -174,13 +174,19 @@ public partial class Exam_fee_status : System.Web.UI.Page
         int changed = 0;
         foreach (string student in students)
         {
-            if (CoeDb.Execute(sql, ViewState["exam_code"], student) > 0)
+            if (change(student))
             {
                 changed++;
             }
         }
         Buttongo_Click(this, EventArgs.Empty);
         alert(message + changed + " Students");
+    }
+
+    // Runs sql (@p0 the exam, @p1 a roll no) for each selected student, as above.
+    private void changestudents(string sql, string message)
+    {
+        changestudents(student => CoeDb.Execute(sql, ViewState["exam_code"], student) > 0, message);
     }
 
     protected void btnsave_Click(object sender, EventArgs e)
@@ -190,14 +196,8 @@ public partial class Exam_fee_status : System.Web.UI.Page
 
     protected void btnChallan_Click(object sender, EventArgs e)
     {
-        List<string> students = selectedstudents();
-        if (students.Count == 0)
-        {
-            return;
-        }
         int challan = Convert.ToInt32(CoeDb.Select("select ifnull(max(challan_no), 0) from exam_application").Rows[0][0]);
-        int changed = 0;
-        foreach (string student in students)
+        changestudents(student =>
         {
             int done = CoeDb.Execute("update exam_application set challan_no = @p2, challan_date = curdate() where exam_code = @p0 and roll_no = @p1 and challan_no is null",
                 ViewState["exam_code"], student, challan + 1);
@@ -207,10 +207,8 @@ public partial class Exam_fee_status : System.Web.UI.Page
                     ViewState["exam_code"], student, challan + 1);
             }
             challan += done;
-            changed += done;
-        }
-        Buttongo_Click(sender, e);
-        alert("Challan Generated For " + changed + " Students");
+            return done > 0;
+        }, "Challan Generated For ");
     }
 
     protected void btnChallanConf_Click(object sender, EventArgs e)
