@@ -15,16 +15,18 @@ public static class CoeSpread
     }
 
     // Rows for the items after a first "Select All" row; column 1 holds the Select check boxes,
-    // Select All's posting back at once.
+    // all clear, Select All's posting back at once.
     public static void SelectRows(SheetView sheet, int count)
     {
         sheet.RowCount = count + 1;
         sheet.Cells[0, 0].Text = "Select All";
         sheet.Cells[0, 1].CellType = new CheckBoxCellType { AutoPostBack = true };
+        sheet.Cells[0, 1].Value = false;
         for (int r = 1; r <= count; r++)
         {
             sheet.Cells[r, 0].Text = Convert.ToString(r);
             sheet.Cells[r, 1].CellType = new CheckBoxCellType();
+            sheet.Cells[r, 1].Value = false;
         }
     }
 

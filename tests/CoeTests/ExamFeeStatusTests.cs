@@ -85,6 +85,7 @@ public class ExamFeeStatusTests : IClassFixture<ExamFeeSite>
         Assert.Contains("<td>2031C</td><td>G</td><td>Cal</td><td>No</td><td>750.00</td><td></td><td>UnPaid</td>", list);
         browser.Set("FpSpread1$0_1", "on").Event("FpSpread1", "Update,0,1");
         Assert.Contains("name=\"ctl00$MainContent$FpSpread1$4_1\" checked=\"checked\"", browser.Html);
+        Assert.DoesNotContain("checked=\"checked\"", browser.Click("Buttongo").From("FpSpread1"));
     }
 
     [Fact]
