@@ -897,7 +897,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label __ctrl9;
             __ctrl9 = this.@__BuildControllblSearchBy();
             @__parser.AddParsedSubObject(__ctrl9);
-            @__parser.AddParsedSubObject(new LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                                "));
+            @__parser.AddParsedSubObject(new LiteralControl("</div>\r\n                            </td>\r\n                            <td>\r\n                                "));
             System.Web.UI.WebControls.DropDownList __ctrl10;
             __ctrl10 = this.@__BuildControlddlAlterFreeStaff();
             @__parser.AddParsedSubObject(__ctrl10);
@@ -912,7 +912,7 @@ namespace ASP {
             __ctrl12 = this.@__BuildControlbtn_Search();
             @__parser.AddParsedSubObject(__ctrl12);
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                            </td>\r\n                        </tr>\r\n        " +
-                        "            </table>\r\n                </div>\r\n                <center>\r\n    " +
+                        "            </table>\r\n                <center>\r\n    " +
                         "                "));
             System.Web.UI.HtmlControls.HtmlGenericControl __ctrl13;
             __ctrl13 = this.@__BuildControldivspreadpopup();
