@@ -243,6 +243,11 @@ public partial class CoeMod_QuestionPaperSelector : System.Web.UI.Page
         loadstaff();
     }
 
+    protected void ddlAlterFreeDepartment_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        loadstaff();
+    }
+
     protected void ddlAlterFreeStaff_SelectedIndexChanged(object sender, EventArgs e)
     {
         txtAlterFreeStaffSearch.Text = "";

@@ -89,6 +89,9 @@ public class QuestionPaperSelectorTests : IClassFixture<QuestionPaperSite>
         Assert.Contains("<td>T2</td><td>Bhavani</td><td>CSE</td>", staff);
         Assert.DoesNotContain("Chandran", staff);
         Assert.DoesNotContain("Xavier", staff);
+        staff = browser.Set("ddlAlterFreeDepartment", "EEE").Event("ddlAlterFreeDepartment").From("fpstaff");
+        Assert.Contains("<td>T3</td><td>Chandran</td><td>EEE</td>", staff);
+        Assert.DoesNotContain("Anand", staff);
     }
 
     [Fact]

@@ -566,8 +566,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
             @__ctrl.ID = "ddlAlterFreeDepartment";
             @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(100);
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("IndexChanged", "ddlAlterFreeDepartment_SelectedIndexChanged");
             @__ctrl.AutoPostBack = true;
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlAlterFreeDepartment_SelectedIndexChanged);
             return @__ctrl;
         }
         
