@@ -152,6 +152,7 @@ public partial class CoeMod_QuestionPaperSelector : System.Web.UI.Page
             sheet.Cells[i, 4].Text = Convert.ToString(subject["semester"]);
             sheet.Cells[i, 5].Text = Convert.ToString(subject["names"]);
             sheet.Cells[i, 5].Tag = Convert.ToString(subject["setters"]);
+            sheet.Cells[i, 5].Note = "";
             sheet.Cells[i, 6].CellType = new ButtonCellType("SelectStaff", ButtonType.PushButton, "Select");
         }
     }
@@ -287,6 +288,7 @@ public partial class CoeMod_QuestionPaperSelector : System.Web.UI.Page
         SheetView sheet = Fpuser.Sheets[0];
         sheet.Cells[row, 5].Text = string.Join(", ", names);
         sheet.Cells[row, 5].Tag = string.Join(",", codes);
+        sheet.Cells[row, 5].Note = "changed";
         string key = "_" + sheet.Cells[row, 3].Tag + "_" + sheet.Cells[row, 1].Tag;
         if (fileupload1.HasFile)
         {
@@ -330,10 +332,12 @@ public partial class CoeMod_QuestionPaperSelector : System.Web.UI.Page
         for (int r = 0; r < sheet.RowCount; r++)
         {
             string[] setters = Convert.ToString(sheet.Cells[r, 5].Tag).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-            if (setters.Length == 0)
+            // Only the subjects whose setters were chosen in the pop-up since Go or the last Save.
+            if (setters.Length == 0 || sheet.Cells[r, 5].Note != "changed")
             {
                 continue;
             }
+            sheet.Cells[r, 5].Note = "";
             string exam = sheet.Cells[r, 3].Tag;
             string subject = sheet.Cells[r, 1].Tag;
             CoeDb.Execute("delete from qpaper_setter where exam_code = @p0 and subject_no = @p1", exam, subject);

@@ -167,6 +167,9 @@ public class QuestionPaperSelectorTests : IClassFixture<QuestionPaperSite>
         Assert.Equal("SMS Credit Left : 99", browser.Text("lblmsgcredit"));
         Assert.Equal("Used : 1", browser.Text("lblmsgused"));
         Assert.False(browser.Click("btnerrclose").Shows("alertpopwindow"));
+        browser.Set("txt_subject", "").Click("btnGo").Event("Fpuser", "Button,0,6").Set("fpstaff$0_1", "on").Click("btnSelectStaff").Click("btn_Save");
+        Assert.Equal("Saved 1 Subjects, SMS Sent 1, EMail Sent 1, Skipped 0 (no mobile number or e-mail)", browser.Text("lblalerterr"));
+        Assert.Equal(3, Directory.GetFiles(site.MailDir).Length);
     }
 
     [Fact]
