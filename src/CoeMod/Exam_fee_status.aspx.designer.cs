@@ -27,7 +27,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent1(System.Web.UI.Control @__ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            System.Web.UI.LiteralControl @__script = new System.Web.UI.LiteralControl(@"
 
     <script type=""text/javascript"">
         function display() {
@@ -54,7 +54,12 @@ namespace ASP {
         }
     </script>
 
-"));
+");
+            @__parser.AddParsedSubObject(@__script);
+            @__ctrl.PreRender += delegate {
+                @__script.Text = @__script.Text.Replace("<%=lblerror.ClientID %>", lblerror.ClientID).Replace("<%=FinanceDiv.ClientID %>", FinanceDiv.ClientID)
+                    .Replace("<%=NotFinanceDiv.ClientID %>", NotFinanceDiv.ClientID);
+            };
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.ScriptManager @__BuildControlScriptManager1() {
