@@ -64,7 +64,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblCollege = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblCollege";
             @__ctrl.Text = "College";
             @__ctrl.CssClass = "commonHeaderFont";
@@ -76,7 +76,7 @@ namespace ASP {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
             this.ddlCollege = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlCollege";
             @__ctrl.CssClass = "dropdown commonHeaderFont";
             @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(200);
@@ -90,7 +90,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblexammonth = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblexammonth";
             @__ctrl.CssClass = "commonHeaderFont";
             @__ctrl.Text = "ExamMonth";
@@ -102,7 +102,7 @@ namespace ASP {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
             this.ddlExamMonth = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlExamMonth";
             @__ctrl.CssClass = "commonHeaderFont";
             @__ctrl.AutoPostBack = true;
@@ -116,7 +116,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblexamyear = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblexamyear";
             @__ctrl.CssClass = "commonHeaderFont";
             @__ctrl.Text = "ExamYear";
@@ -128,7 +128,7 @@ namespace ASP {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
             this.ddlExamYear = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlExamYear";
             @__ctrl.CssClass = "commonHeaderFont";
             @__ctrl.AutoPostBack = true;
@@ -142,11 +142,11 @@ namespace ASP {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.txt_subject = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txt_subject";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("placeholder", "Subject Search");
             @__ctrl.CssClass = "textbox textbox1 txtheight3";
-            @__ctrl.TabIndex = ((short)(1));
+            @__ctrl.TabIndex = 1;
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onkeyup", "return displayNormal(this);");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onkeypress", "return enterkeyvoid(event)");
             return @__ctrl;
@@ -157,7 +157,7 @@ namespace ASP {
             AjaxControlToolkit.AutoCompleteExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.AutoCompleteExtender();
             this.subject = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "subject";
             @__ctrl.DelimiterCharacters = "";
             @__ctrl.Enabled = true;
@@ -180,10 +180,10 @@ namespace ASP {
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
             this.subjectExtender = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "subjectExtender";
             @__ctrl.TargetControlID = "txt_subject";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 15)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .";
             return @__ctrl;
         }
@@ -193,7 +193,7 @@ namespace ASP {
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.btnGo = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnGo";
             @__ctrl.Text = "Go";
             @__ctrl.CssClass = "font";
@@ -207,7 +207,7 @@ namespace ASP {
             System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.CheckBox();
             this.chkSendEMail = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "chkSendEMail";
             @__ctrl.Text = "Send EMail";
             @__ctrl.Checked = false;
@@ -219,7 +219,7 @@ namespace ASP {
             System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.CheckBox();
             this.cbsendSMS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "cbsendSMS";
             @__ctrl.Text = "Send SMS";
             @__ctrl.Checked = false;
@@ -231,7 +231,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblErrSearch = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblErrSearch";
             @__ctrl.Text = "";
             @__ctrl.ForeColor = System.Drawing.Color.Red;
@@ -325,7 +325,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblmsgcredit = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblmsgcredit";
             @__ctrl.ForeColor = System.Drawing.Color.Green;
             @__ctrl.Font.Bold = true;
@@ -340,7 +340,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.Label2 = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "Label2";
             @__ctrl.ForeColor = System.Drawing.Color.Green;
             @__ctrl.Font.Bold = true;
@@ -357,7 +357,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblmsgused = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblmsgused";
             @__ctrl.ForeColor = System.Drawing.Color.Green;
             @__ctrl.Font.Bold = true;
@@ -413,7 +413,7 @@ namespace ASP {
             FarPoint.Web.Spread.FpSpread @__ctrl;
             @__ctrl = new FarPoint.Web.Spread.FpSpread();
             this.Fpuser = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "Fpuser";
             @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
             @__ctrl.BorderWidth = System.Web.UI.WebControls.Unit.Pixel(0);
@@ -429,7 +429,7 @@ namespace ASP {
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.btn_Save = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btn_Save";
             @__ctrl.Text = "Save and Send";
             @__ctrl.Visible = false;
@@ -464,7 +464,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblAlterDate = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblAlterDate";
             @__ctrl.Text = "";
             @__ctrl.Visible = false;
@@ -476,7 +476,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblAlterHour = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblAlterHour";
             @__ctrl.Text = "";
             @__ctrl.Visible = false;
@@ -488,7 +488,7 @@ namespace ASP {
             System.Web.UI.WebControls.RadioButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.RadioButton();
             this.Internal = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "Internal";
             @__ctrl.Text = "Internal Staff";
             @__ctrl.AutoPostBack = true;
@@ -508,7 +508,7 @@ namespace ASP {
             System.Web.UI.WebControls.RadioButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.RadioButton();
             this.External = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "External";
             @__ctrl.Text = "External Staff";
             @__ctrl.AutoPostBack = true;
@@ -528,7 +528,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblAlterFreeCollege = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblAlterFreeCollege";
             @__ctrl.Text = "College";
             return @__ctrl;
@@ -539,7 +539,7 @@ namespace ASP {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
             this.ddlAlterFreeCollege = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlAlterFreeCollege";
             @__ctrl.AutoPostBack = true;
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlAlterFreeCollege_SelectedIndexChanged);
@@ -551,7 +551,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblAlterFreeDepartment = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblAlterFreeDepartment";
             @__ctrl.Text = "Department";
             return @__ctrl;
@@ -562,7 +562,7 @@ namespace ASP {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
             this.ddlAlterFreeDepartment = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlAlterFreeDepartment";
             @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(100);
             @__ctrl.AutoPostBack = true;
@@ -575,7 +575,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblSearchBy = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblSearchBy";
             @__ctrl.Text = "Staff By";
             return @__ctrl;
@@ -614,7 +614,7 @@ namespace ASP {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
             this.ddlAlterFreeStaff = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlAlterFreeStaff";
             @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(200);
             @__ctrl.AutoPostBack = true;
@@ -628,7 +628,7 @@ namespace ASP {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtAlterFreeStaffSearch = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txtAlterFreeStaffSearch";
             @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(200);
             @__ctrl.AutoPostBack = true;
@@ -641,7 +641,7 @@ namespace ASP {
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.btn_Search = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btn_Search";
             @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(50);
             @__ctrl.Text = "Search";
@@ -670,7 +670,7 @@ namespace ASP {
             FarPoint.Web.Spread.FpSpread @__ctrl;
             @__ctrl = new FarPoint.Web.Spread.FpSpread();
             this.fpstaff = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "fpstaff";
             @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
             @__ctrl.BorderWidth = System.Web.UI.WebControls.Unit.Pixel(0);
@@ -711,7 +711,7 @@ namespace ASP {
             System.Web.UI.WebControls.FileUpload @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.FileUpload();
             this.fileupload = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "fileupload";
             @__ctrl.Font.Bold = true;
             @__ctrl.Enabled = true;
@@ -724,7 +724,7 @@ namespace ASP {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.lnk_Syllabus = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lnk_Syllabus";
             @__ctrl.Visible = false;
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "color: Green; width: auto; height: auto");
@@ -737,7 +737,7 @@ namespace ASP {
             System.Web.UI.WebControls.FileUpload @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.FileUpload();
             this.fileupload1 = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "fileupload1";
             @__ctrl.Font.Bold = true;
             @__ctrl.Enabled = true;
@@ -750,7 +750,7 @@ namespace ASP {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.lnk_model = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lnk_model";
             @__ctrl.Visible = false;
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "color: Green; width: auto; height: auto");
@@ -763,7 +763,7 @@ namespace ASP {
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.btnSelectStaff = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnSelectStaff";
             @__ctrl.Text = "Ok";
             @__ctrl.Click += new System.EventHandler(this.btnSelectStaff_Click);
@@ -775,7 +775,7 @@ namespace ASP {
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.btnFreeStaffExit = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnFreeStaffExit";
             @__ctrl.Text = "Exit";
             @__ctrl.Click += new System.EventHandler(this.btnFreeStaffExit_Click);
@@ -943,7 +943,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblalerterr = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblalerterr";
             @__ctrl.Text = "";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "color: Red;");
@@ -957,7 +957,7 @@ namespace ASP {
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.btnerrclose = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnerrclose";
             @__ctrl.CssClass = " textbox btn1 comm";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 28px; width: 65px;");
@@ -1015,7 +1015,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblAlertMsg = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblAlertMsg";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "color: Red;");
             @__ctrl.Font.Bold = true;
@@ -1028,7 +1028,7 @@ namespace ASP {
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.btnPopAlertClose = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnPopAlertClose";
             @__ctrl.Font.Bold = true;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
